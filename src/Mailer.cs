@@ -22,7 +22,7 @@ namespace Mailer
 
             try
             {
-                SmtpClient server = new SmtpClient(txtserver.Text, Convert.ToInt32(txtpuerto.Text));
+                using SmtpClient server = new SmtpClient(txtserver.Text, Convert.ToInt32(txtpuerto.Text));
                 server.EnableSsl = cbssl.Checked;
                 // Milliseconds; empty or non-numeric text throws and is shown by the catch below.
                 server.Timeout = Convert.ToInt32(txttimeot.Text);
@@ -30,7 +30,7 @@ namespace Mailer
                 server.UseDefaultCredentials = false;
                 server.Credentials = (ICredentialsByHost)new NetworkCredential(txtuser.Text, txtclave.Text);
 
-                MailMessage mensaje = new MailMessage();
+                using MailMessage mensaje = new MailMessage();
                 mensaje.To.Add(txtdestinatario.Text);
                 // The login doubles as the sender address, so it must be a valid email address.
                 mensaje.From = new MailAddress(txtuser.Text);
@@ -38,7 +38,7 @@ namespace Mailer
                 mensaje.Body = txtcuerpo.Text;
 
                 // The attachment is required; an empty path throws before sending.
-                Attachment archivoAdjuntar= new Attachment(txtadjuntar.Text);
+                using Attachment archivoAdjuntar= new Attachment(txtadjuntar.Text);
                 mensaje.Attachments.Add(archivoAdjuntar);
                 server.Send(mensaje);
 
