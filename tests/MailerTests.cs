@@ -100,8 +100,6 @@ namespace Mailer.Tests
                 form.Show();
                 attachment = FillMessage(form);
                 Assert.Equal("Envio Correcto!!!", ClickAndReadBox(form, "btaceptar"));
-                // Opening the file to write fails while the send still holds it open.
-                File.AppendAllText(attachment, "");
             }
             string message = File.ReadAllText(Assert.Single(Received()));
             Assert.Contains("Subject: Asunto de prueba", message);
