@@ -28,7 +28,7 @@ namespace Mailer
                 server.Timeout = Convert.ToInt32(txttimeot.Text);
                 server.DeliveryMethod = SmtpDeliveryMethod.Network;
                 server.UseDefaultCredentials = false;
-                server.Credentials = (ICredentialsByHost)new NetworkCredential(txtuser.Text, txtclave.Text);
+                server.Credentials = new NetworkCredential(txtuser.Text, txtclave.Text);
 
                 using MailMessage mensaje = new MailMessage();
                 mensaje.To.Add(txtdestinatario.Text);
@@ -58,7 +58,7 @@ namespace Mailer
             if (EXCEL.ShowDialog() == DialogResult.OK)
             {
                 
-                txtadjuntar.Text = EXCEL.FileName.ToString();
+                txtadjuntar.Text = EXCEL.FileName;
             }
         }
 
