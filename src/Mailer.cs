@@ -54,11 +54,11 @@ namespace Mailer
 
         private void btadjuntar_Click(object sender, EventArgs e)
         {
-            OpenFileDialog EXCEL = new OpenFileDialog();
-            if (EXCEL.ShowDialog() == DialogResult.OK)
+            OpenFileDialog dialogo = new OpenFileDialog();
+            if (dialogo.ShowDialog() == DialogResult.OK)
             {
                 
-                txtadjuntar.Text = EXCEL.FileName;
+                txtadjuntar.Text = dialogo.FileName;
             }
         }
 
