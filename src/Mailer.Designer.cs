@@ -33,9 +33,9 @@ namespace Mailer
             this.lblcuerpo = new System.Windows.Forms.Label();
             this.btaceptar = new System.Windows.Forms.Button();
             this.btcancelar = new System.Windows.Forms.Button();
-            this.lbltimOut = new System.Windows.Forms.Label();
+            this.lbltimeout = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
-            this.txttimeot = new System.Windows.Forms.TextBox();
+            this.txttimeout = new System.Windows.Forms.TextBox();
             this.txtadjuntar = new System.Windows.Forms.TextBox();
             this.btadjuntar = new System.Windows.Forms.Button();
             this.SuspendLayout();
@@ -183,14 +183,14 @@ namespace Mailer
             this.btcancelar.UseVisualStyleBackColor = true;
             this.btcancelar.Click += new System.EventHandler(this.btcancelar_Click);
             // 
-            // lbltimOut
+            // lbltimeout
             // 
-            this.lbltimOut.AutoSize = true;
-            this.lbltimOut.Location = new System.Drawing.Point(216, 175);
-            this.lbltimOut.Name = "lbltimOut";
-            this.lbltimOut.Size = new System.Drawing.Size(73, 13);
-            this.lbltimOut.TabIndex = 17;
-            this.lbltimOut.Text = "Time out (ms):";
+            this.lbltimeout.AutoSize = true;
+            this.lbltimeout.Location = new System.Drawing.Point(216, 175);
+            this.lbltimeout.Name = "lbltimeout";
+            this.lbltimeout.Size = new System.Drawing.Size(73, 13);
+            this.lbltimeout.TabIndex = 17;
+            this.lbltimeout.Text = "Time out (ms):";
             // 
             // label1
             // 
@@ -201,12 +201,12 @@ namespace Mailer
             this.label1.TabIndex = 18;
             this.label1.Text = "Nota: Todos los campos son obligatorios";
             // 
-            // txttimeot
+            // txttimeout
             // 
-            this.txttimeot.Location = new System.Drawing.Point(371, 168);
-            this.txttimeot.Name = "txttimeot";
-            this.txttimeot.Size = new System.Drawing.Size(43, 20);
-            this.txttimeot.TabIndex = 19;
+            this.txttimeout.Location = new System.Drawing.Point(371, 168);
+            this.txttimeout.Name = "txttimeout";
+            this.txttimeout.Size = new System.Drawing.Size(43, 20);
+            this.txttimeout.TabIndex = 19;
             // 
             // txtadjuntar
             // 
@@ -233,9 +233,9 @@ namespace Mailer
             this.ClientSize = new System.Drawing.Size(451, 251);
             this.Controls.Add(this.btadjuntar);
             this.Controls.Add(this.txtadjuntar);
-            this.Controls.Add(this.txttimeot);
+            this.Controls.Add(this.txttimeout);
             this.Controls.Add(this.label1);
-            this.Controls.Add(this.lbltimOut);
+            this.Controls.Add(this.lbltimeout);
             this.Controls.Add(this.btcancelar);
             this.Controls.Add(this.btaceptar);
             this.Controls.Add(this.lblcuerpo);
@@ -279,9 +279,9 @@ namespace Mailer
         private System.Windows.Forms.Label lblcuerpo;
         private System.Windows.Forms.Button btaceptar;
         private System.Windows.Forms.Button btcancelar;
-        private System.Windows.Forms.Label lbltimOut;
+        private System.Windows.Forms.Label lbltimeout;
         private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.TextBox txttimeot;
+        private System.Windows.Forms.TextBox txttimeout;
         private System.Windows.Forms.TextBox txtadjuntar;
         private System.Windows.Forms.Button btadjuntar;
     }

@@ -25,7 +25,7 @@ namespace Mailer
                 using SmtpClient server = new SmtpClient(txtserver.Text, Convert.ToInt32(txtpuerto.Text));
                 server.EnableSsl = cbssl.Checked;
                 // Milliseconds; empty or non-numeric text throws and is shown by the catch below.
-                server.Timeout = Convert.ToInt32(txttimeot.Text);
+                server.Timeout = Convert.ToInt32(txttimeout.Text);
                 server.DeliveryMethod = SmtpDeliveryMethod.Network;
                 server.UseDefaultCredentials = false;
                 server.Credentials = new NetworkCredential(txtuser.Text, txtclave.Text);

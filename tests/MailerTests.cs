@@ -86,7 +86,7 @@ namespace Mailer.Tests
             File.WriteAllText(attachment, "contenido del adjunto");
             Fill(form, "txtserver", "127.0.0.1", "txtpuerto", port.ToString(), "txtuser", "yo@ejemplo.com", "txtclave", "clave",
                 "txtdestinatario", "uno@ejemplo.com,dos@ejemplo.com", "txtasunto", "Asunto de prueba",
-                "txtcuerpo", "Cuerpo de prueba", "txttimeot", "10000", "txtadjuntar", attachment);
+                "txtcuerpo", "Cuerpo de prueba", "txttimeout", "10000", "txtadjuntar", attachment);
             return attachment;
         }
 
